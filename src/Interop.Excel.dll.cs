@@ -14,6 +14,12 @@ namespace Microsoft.Office.Interop.Excel {
         Workbook Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.OptionalAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object Template);
     }
     
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("000208DA-0000-0000-C000-000000000046")]
+    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
+    public interface Workbook {
+    }
+    
     [System.Runtime.InteropServices.TypeIdentifierAttribute("00020813-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Excel.XlSheetType")]
     public enum XlSheetType {
         
